@@ -10,8 +10,8 @@ internal sealed class _SmallBasicProgram
     internal static void _Main()
     {
         SmallBasicApplication.BeginProgram();
-        TextWindow.WriteLine((Primitive) "MERHABA ARKADAŞ BENİM ADIM ROBO ZEKA");
-        TextWindow.Write((Primitive) "İSMİNİ SÖYLERMİSİN:");
+        TextWindow.WriteLine("MERHABA ARKADAŞ BENİM ADIM ROBO ZEKA");
+        TextWindow.Write("İSMİNİ SÖYLERMİSİN:");
         name = TextWindow.Read();
         TextWindow.WriteLine((Primitive) "MERHABA  " + name);
         TextWindow.Pause();
